@@ -1,0 +1,7 @@
+namespace PanelBarTree {
+    public partial class App : System.Windows.Application {
+        
+        public App() {
+        }
+    }
+}
