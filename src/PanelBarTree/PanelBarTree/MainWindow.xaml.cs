@@ -15,11 +15,10 @@ namespace PanelBarTree {
             RadPanelBarItem item = (e.OriginalSource as UIElement).ParentOfType<RadPanelBarItem>();
             if (item != null && item.Items.Count > 0) {
                 item.IsExpanded = true;
-                object o= item.Items[0];
-                if(o!=null)
-                {
-                    Debug.WriteLine((o as TextBox).Name);
-                    (o as TextBox).Focus();
+                TextBox textBox = (TextBox)item.Items[0];
+                if (textBox != null) {
+                    Debug.WriteLine(textBox.Name);
+                    textBox.Focus();
                 }
             }
         }
